@@ -30,8 +30,7 @@ public class LangMan : MonoBehaviour
              HenMan.btnExpFlg = 1;
              HenMan.svMode=0;
              HenMan.creFlg = 0;
-             // Recording preLMode stops the next frame from reloading again; code 0 never reaches
-             // it, so the reload repeats.
+             // Recording preLMode stops the next frame from reloading again.
              HenMan.preLMode = HenMan.langMode;
              Debug.Log("日本語選択された");
           }
@@ -43,6 +42,7 @@ public class LangMan : MonoBehaviour
              HenMan.preLMode = HenMan.langMode;
              Debug.Log("英語選択された");
           }
+          HenMan.preLMode = langMode;
           Debug.Log("end of LangMan langMode= " + HenMan.langMode);
           Debug.Log("will load Scene2");
           SceneManager.LoadScene("Scene2");

@@ -29,9 +29,10 @@ public class SceneTests
         Assert.Equal("モードを選択", Message.text);
         Player.Frame("ToggleEng");
         Assert.Equal("Choose a mode", Message.text);
-        Player.Frame("ToggleEng");
+        Player.Frame("");
+        Player.Frame("");
         Message.text = "";
-        Player.Frame("ToggleEng");
+        Player.Frame("");
         Assert.Empty(Message.text);
     }
 }
