@@ -30,8 +30,6 @@ public class LangMan : MonoBehaviour
              HenMan.btnExpFlg = 1;
              HenMan.svMode=0;
              HenMan.creFlg = 0;
-             // Recording preLMode stops the next frame from reloading again.
-             HenMan.preLMode = HenMan.langMode;
              Debug.Log("日本語選択された");
           }
           if(langMode == 2){
@@ -39,9 +37,9 @@ public class LangMan : MonoBehaviour
              HenMan.playMode = 0;
              HenMan.svMode=0;
              HenMan.creFlg = 0;
-             HenMan.preLMode = HenMan.langMode;
              Debug.Log("英語選択された");
           }
+          // Recording preLMode stops the next frame from reloading again.
           HenMan.preLMode = langMode;
           Debug.Log("end of LangMan langMode= " + HenMan.langMode);
           Debug.Log("will load Scene2");
